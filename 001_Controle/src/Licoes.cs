@@ -60,8 +60,9 @@ namespace Controle
         {
             get
             {
-                // The scan runs keys 0 through Count, starting from cont. cont is reset only by
-                // SetarLicaoAtual, so later reads resume from where the last match was found.
+                // The scan runs keys 0 through Count, starting again from key 0 on every read, so
+                // the current lesson is found after moving back as well as forward.
+                cont = 0;
                 while (cont <= this.Licao.Count)
                 {
                     if (this.Licao[cont].Numero == _licaoAtual)

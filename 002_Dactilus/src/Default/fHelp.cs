@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using WinControle;
 using System.Xml;
 
 namespace Dactilus.Default 

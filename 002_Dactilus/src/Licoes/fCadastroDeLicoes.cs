@@ -98,17 +98,16 @@ namespace Dactilus.Licoes
             }
             if (boolLicaoPossivel)
             {
+                // Only lessons numbered above 117 may be changed or deleted. Those at 117 and
+                // below are the built-in ones, and a refused edit leaves them untouched.
+                if (_licoes.LicaoAtual.Numero > 117)
+                {
                     _licoes.LicaoAtual.Matriz = this.tbMatriz.Text;
                     // The masks allow at most two digits, so values stay within 0 to 99. An empty
                     // field makes Convert.ToInt16 throw FormatException.
                     _licoes.LicaoAtual.Repeticoes = (int)Convert.ToInt16(this.mtbNumRepeticoes.Text);
                     _licoes.LicaoAtual.TempoLimite = (int)Convert.ToInt16(this.mtbTempoLimite.Text);
                     _licoes.LicaoAtual.ErrosLimite = (int)Convert.ToInt16(this.mtbLimiteErros.Text);
-         
-                // Only lessons numbered above 117 may be changed or deleted. Those at 117 and
-                // below are the built-in ones.
-                if (_licoes.LicaoAtual.Numero > 117)
-                {
                     Licao novaLicao = new Controle.Licao((int)Convert.ToInt16(this.mtbCodigoLicao.Text), this.tbMatriz.Text, (int)Convert.ToInt16(this.mtbNumRepeticoes.Text), (int)Convert.ToInt16(this.mtbTempoLimite.Text), (int)Convert.ToInt16(this.mtbLimiteErros.Text));
                     _licoes.Salvar();
                      CarregarLicoes();

@@ -316,7 +316,8 @@ namespace Dactilus.Licoes
                     }
                     else
                     {
-                        Numero = this._licoes.LicaoAtual.Numero + 1;
+                        // AvancarLicao has already moved the current lesson on to the next one.
+                        Numero = this._licoes.LicaoAtual.Numero;
                     }
                     u.Salvar();
                 }
