@@ -32,7 +32,17 @@ namespace Testes
                     "Dactilus.Usuario.fUsuario", "Dactilus.Acessorios.fSuporte", "Dactilus.Acessorios.fTeclado", "Dactilus.Usuario.fEstatisticas" }, abertos);
                 Assert.True(menu.Visible);
                 Assert.Empty(menu.Forms);
-                menu.Close();
+
+                Ui.Evento(Ui.Campo<Button>(menu, "btJogos"), "OnMouseHover", EventArgs.Empty);
+                Assert.Equal("Aprender jogando", Ui.Campo<Label>(menu, "lbMsg").Text);
+                Ui.Evento(Ui.Campo<Button>(menu, "btJogos"), "OnMouseLeave", EventArgs.Empty);
+                Assert.Equal("Escolha uma das opções abaixo", Ui.Campo<Label>(menu, "lbMsg").Text);
+                Ui.Clicar(menu, "btBarra");
+                Assert.Equal(FormBorderStyle.FixedSingle, menu.FormBorderStyle);
+                Ui.Clicar(menu, "btBarra");
+                Assert.Equal(FormBorderStyle.None, menu.FormBorderStyle);
+                Ui.Clicar(menu, "btFechar");
+                Assert.Empty(Application.OpenForms);
             });
         }
     }

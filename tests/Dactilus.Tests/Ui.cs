@@ -23,14 +23,20 @@ namespace Testes
         /// <summary>Texts of the message boxes answered so far.</summary>
         public static readonly List<string> Mensagens = new List<string>();
 
+        private static Exception falha;
+
         public static void Executar(Action acao)
         {
             Exception erro = null;
+            falha = null;
             Mensagens.Clear();
+            // The program is started from its own folder, where fHelp finds Help/Conteudo.xml.
+            Directory.SetCurrentDirectory(Pasta);
             var t = new Thread(() => { try { acao(); } catch (Exception e) { erro = e; } });
             t.SetApartmentState(ApartmentState.STA);
             t.Start();
             Assert.True(t.Join(90000), "a janela não respondeu");
+            erro = falha ?? erro;
             if (erro != null) ExceptionDispatchInfo.Capture(erro).Throw();
         }
 
@@ -67,7 +73,8 @@ namespace Testes
             {
                 T f = Aberto<T>();
                 if (f == null || MessageBoxAberta() != null) return false;
-                acao(f);
+                // Posted, so that a dialog the action opens leaves the timer running.
+                f.BeginInvoke((Action)(() => { try { acao(f); } catch (Exception e) { falha = falha ?? e; } }));
                 return true;
             };
         }
@@ -105,6 +112,17 @@ namespace Testes
             return (T)Campo(o, nome);
         }
 
+        /// <summary>Raises a control's event through its protected On method.</summary>
+        public static void Evento(Control c, string metodo, EventArgs args)
+        {
+            for (Type t = c.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { args.GetType() }, null);
+                if (m != null) { m.Invoke(c, new object[] { args }); return; }
+            }
+            throw new MissingMethodException(c.GetType().Name, metodo);
+        }
+
         public static void Clicar(object o, string nome)
         {
             object c = Campo(o, nome);
@@ -133,14 +151,24 @@ namespace Testes
         /// </summary>
         public static mMain Entrar(string nome = "ana", string senha = "1234")
         {
+            var m = new mMain(CriarUsuario(nome, senha));
+            m.Show();
+            Application.DoEvents();
+            return m;
+        }
+
+        public static Controle.Usuario CriarUsuario(string nome = "ana", string senha = "1234")
+        {
             Limpar();
             var usuarios = new Controle.Usuarios();
             usuarios.AdicionarUsuario(new Controle.Usuario(0, nome, senha, DateTime.Now));
             usuarios.Salvar();
-            var m = new mMain(usuarios.PegarUsuario(0));
-            m.Show();
-            Application.DoEvents();
-            return m;
+            return usuarios.PegarUsuario(0);
+        }
+
+        public static Controle.Usuarios Usuarios()
+        {
+            return (Controle.Usuarios)Controle.Serializacao.Deserializar(Path.Combine(Pasta, "Controle.Usuarios"));
         }
 
         public static void Limpar()

@@ -163,6 +163,10 @@ namespace Dactilus.Licoes
                 this.lbErrosValor.Text = Convert.ToString(Convert.ToInt32(this.lbErrosValor.Text) + 1);
             }
 
+            // After a full copy no character is left to check: the next KeyPress ends the lesson.
+            if (intClassCont >= rtbMatriz.Text.Length)
+                return;
+
             // RichTextBox reports its line breaks as '\n', so the '\r' appended after each
             // repetition is matched here as "\n". At a line break only Enter moves the cursor on,
             // and it returns before the other line-break branch below.

@@ -1,0 +1,122 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Controle;
+using Dactilus;
+using Dactilus.Licoes;
+using Xunit;
+
+namespace Testes
+{
+    public class LicaoTests
+    {
+        private static Func<bool> Fechar<T>() where T : Form
+        {
+            return Ui.Em<T>(f => f.Close());
+        }
+
+        [Fact]
+        public void Licao_digitada_ate_o_fim_fica_gravada_e_abre_a_proxima()
+        {
+            Ui.Executar(() =>
+            {
+                mMain menu = Ui.Entrar();
+                var licoes = new Controle.Licoes();
+                licoes.AdicionarLicao(new Licao(0, "asdf", 1, 5, 3));
+                licoes.AdicionarLicao(new Licao(1, "jklç", 1, 5, 3));
+                licoes.Salvar();
+                string proxima = null;
+                Ui.Roteiro(
+                    Ui.Em<fLicao>(f =>
+                    {
+                        Ui.Clicar(f, "btnStartStop");
+                        var rtb = Ui.Campo<RichTextBox>(f, "rtbLicao");
+                        foreach (char c in "asdf") Ui.Digitar(rtb, c, (Keys)char.ToUpper(c));
+                        Ui.Digitar(rtb, '\r', Keys.Return);
+                        // The key after a full copy ends the lesson.
+                        Ui.Digitar(rtb, 'j', Keys.J);
+                    }),
+                    Ui.Responder(),
+                    Ui.Em<fLicao>(f => { proxima = Ui.Campo<Label>(f, "lbLicaoNum").Text; f.Close(); }));
+                Ui.Clicar(menu, "btLicoes");
+                Assert.Contains("Parabéns, você passou essa lição.", Ui.Mensagens[0]);
+                Assert.Equal("1", proxima);
+                LicaoCompleta gravada = Ui.Usuarios().PegarUsuario("ana").LicoesFeitas.Licoes[0];
+                Assert.Equal(1, gravada.VezesAp);
+                Assert.Equal(0, gravada.Erros);
+                menu.Close();
+            });
+        }
+
+        [Fact]
+        public void Licao_anterior_e_posicao_dos_dedos_abrem()
+        {
+            Ui.Executar(() =>
+            {
+                mMain menu = Ui.Entrar();
+                string[] numeros = new string[2];
+                string dedos = null;
+                Ui.Roteiro(
+                    Ui.Em<fLicao>(f =>
+                    {
+                        Ui.Clicar(f, "tsbProximaLicao");
+                        numeros[0] = Ui.Campo<Label>(f, "lbLicaoNum").Text;
+                        Ui.Clicar(f, "tsbLicaoAnterior");
+                        numeros[1] = Ui.Campo<Label>(f, "lbLicaoNum").Text;
+                        Ui.Clicar(f, "tsbPosicaoDedos");
+                    }),
+                    Ui.Em<fPosicaoDedos>(p => { dedos = Ui.Campo<Label>(p, "lbPosicao").Text; p.Close(); }),
+                    Fechar<fLicao>());
+                Ui.Clicar(menu, "btLicoes");
+                Assert.Equal(new[] { "1", "0" }, numeros);
+                Assert.Contains("Indicador (F): 4 5 R T F G V B", dedos);
+                menu.Close();
+            });
+        }
+
+        [Fact]
+        public void Cadastro_cria_salva_recusa_acento_e_licao_embutida_e_apaga()
+        {
+            Ui.Executar(() =>
+            {
+                mMain menu = Ui.Entrar();
+                string original = ((Controle.Licoes)Serializacao.Deserializar(Path.Combine(Ui.Pasta, "Controle.Licoes"))).Licao[5].Matriz;
+                string codigo = null, salva = null;
+                Ui.Roteiro(
+                    Ui.Em<fCadastroDeLicoes>(f =>
+                    {
+                        var matriz = Ui.Campo<TextBox>(f, "tbMatriz");
+                        var grade = Ui.Campo<DataGridView>(f, "dgvLicoes");
+                        Ui.Clicar(f, "tsbNovaLicao");
+                        codigo = Ui.Campo<MaskedTextBox>(f, "mtbCodigoLicao").Text;
+                        matriz.Text = "nova lição";
+                        Ui.Clicar(f, "tsbSalvar");
+                        salva = Lidas().Licao[118].Matriz;
+                        matriz.Text = "acento ´ solto";
+                        Ui.Clicar(f, "tsbSalvar");
+                        Ui.Evento(grade, "OnCellContentClick", new DataGridViewCellEventArgs(0, 5));
+                        matriz.Text = "mudada";
+                        Ui.Clicar(f, "tsbSalvar");
+                        Ui.Evento(grade, "OnCellContentClick", new DataGridViewCellEventArgs(0, 118));
+                        Ui.Clicar(f, "tsbSalvar");
+                        Ui.Clicar(f, "tsbDel");
+                    }),
+                    Ui.Responder(), Ui.Responder(), Fechar<fCadastroDeLicoes>());
+                Ui.Clicar(menu, "btCadastroLicoes");
+                Assert.Equal("118", codigo);
+                Assert.Equal("nova lição", salva);
+                Assert.StartsWith("Não é possível cadastrar lições com acentos soltos.", Ui.Mensagens[0]);
+                Assert.Equal("Não é possível alterar lições pré-cadastradas", Ui.Mensagens[1]);
+                Controle.Licoes lidas = Lidas();
+                Assert.Equal(original, lidas.Licao[5].Matriz);
+                Assert.Equal(118, lidas.Licao.Count);
+                menu.Close();
+            });
+        }
+
+        private static Controle.Licoes Lidas()
+        {
+            return (Controle.Licoes)Serializacao.Deserializar(Path.Combine(Ui.Pasta, "Controle.Licoes"));
+        }
+    }
+}
