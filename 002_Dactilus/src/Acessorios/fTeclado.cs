@@ -16,6 +16,10 @@ namespace Dactilus.Acessorios
             this.tTeclado = new Teclado.Teclado();
             this.SuspendLayout();
             // 
+            // pnTitulo
+            // 
+            this.pnTitulo.Size = new System.Drawing.Size(462, 37);
+            // 
             // tTeclado
             // 
             this.tTeclado.BackColor = System.Drawing.Color.Transparent;

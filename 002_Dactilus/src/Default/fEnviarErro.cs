@@ -16,6 +16,10 @@ namespace Dactilus.Default
             this.tbErro = new System.Windows.Forms.TextBox();
             this.SuspendLayout();
             // 
+            // pnTitulo
+            // 
+            this.pnTitulo.Size = new System.Drawing.Size(400, 37);
+            // 
             // lbMensagem
             // 
             this.lbMensagem.BackColor = System.Drawing.Color.Transparent;

@@ -30,6 +30,10 @@ namespace Dactilus.Default
             this.btNovoUsuario = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
+            // pnTitulo
+            // 
+            this.pnTitulo.Size = new System.Drawing.Size(242, 37);
+            // 
             // lbNome
             // 
             this.lbNome.AutoSize = true;

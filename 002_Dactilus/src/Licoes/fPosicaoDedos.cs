@@ -12,6 +12,10 @@ namespace Dactilus.Licoes
             this.lbPosicao = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
+            // pnTitulo
+            // 
+            this.pnTitulo.Size = new System.Drawing.Size(400, 37);
+            // 
             // lbPosicao
             // 
             this.lbPosicao.BackColor = System.Drawing.Color.Transparent;
