@@ -49,6 +49,39 @@ namespace Testes
         }
 
         [Fact]
+        public void Licao_reprovada_depois_de_avancar_fica_na_mesma_licao()
+        {
+            Ui.Executar(() =>
+            {
+                mMain menu = Ui.Entrar();
+                var licoes = new Controle.Licoes();
+                licoes.AdicionarLicao(new Licao(0, "as", 1, 5, 0));
+                licoes.AdicionarLicao(new Licao(1, "df", 1, 5, 0));
+                licoes.Salvar();
+                string depois = null;
+                Ui.Roteiro(
+                    Ui.Em<fLicao>(f =>
+                    {
+                        Ui.Clicar(f, "tsbProximaLicao");
+                        Ui.Clicar(f, "btnStartStop");
+                        var rtb = Ui.Campo<RichTextBox>(f, "rtbLicao");
+                        Ui.Digitar(rtb, 'x', Keys.X);
+                        Ui.Digitar(rtb, 'd', Keys.D);
+                        Ui.Digitar(rtb, 'f', Keys.F);
+                        Ui.Digitar(rtb, '\r', Keys.Return);
+                        Ui.Digitar(rtb, 'a', Keys.A);
+                    }),
+                    Ui.Responder(),
+                    Ui.Em<fLicao>(f => { depois = Ui.Campo<Label>(f, "lbLicaoNum").Text; f.Close(); }));
+                Ui.Clicar(menu, "btLicoes");
+                Assert.Contains("Você teve muitos erros, 1 no total", Ui.Mensagens[0]);
+                Assert.Equal("1", depois);
+                Assert.Equal(0, Ui.Usuarios().PegarUsuario("ana").LicoesFeitas.Licoes[1].VezesAp);
+                menu.Close();
+            });
+        }
+
+        [Fact]
         public void Licao_anterior_e_posicao_dos_dedos_abrem()
         {
             Ui.Executar(() =>

@@ -220,6 +220,9 @@ namespace Dactilus.Licoes
 
         private void conclusaoDeLicao()
         {
+            // The previous and next buttons change the lesson without Numero, so the reload at the
+            // end starts from the lesson on screen.
+            Numero = this._licoes.LicaoAtual.Numero;
             boolPrimeira = true;
             string licaoResultado = "A lição se encerrou\r";
             string[] minutosSegundos = this.lbTempoValor.Text.Split(':');
