@@ -10,6 +10,15 @@ namespace Testes
 {
     public class LicaoTests
     {
+        /// <summary>The test's own lessons file: one repetition each, five minutes.</summary>
+        private static void SalvarLicoes(int errosLimite, params string[] matrizes)
+        {
+            var licoes = new Controle.Licoes();
+            for (int i = 0; i < matrizes.Length; i++)
+                licoes.AdicionarLicao(new Licao(i, matrizes[i], 1, 5, errosLimite));
+            licoes.Salvar();
+        }
+
         private static Func<bool> Fechar<T>() where T : Form
         {
             return Ui.Em<T>(f => f.Close());
@@ -21,10 +30,7 @@ namespace Testes
             Ui.Executar(() =>
             {
                 mMain menu = Ui.Entrar();
-                var licoes = new Controle.Licoes();
-                licoes.AdicionarLicao(new Licao(0, "asdf", 1, 5, 3));
-                licoes.AdicionarLicao(new Licao(1, "jklç", 1, 5, 3));
-                licoes.Salvar();
+                SalvarLicoes(3, "asdf", "jklç");
                 string proxima = null;
                 Ui.Roteiro(
                     Ui.Em<fLicao>(f =>
@@ -54,10 +60,7 @@ namespace Testes
             Ui.Executar(() =>
             {
                 mMain menu = Ui.Entrar();
-                var licoes = new Controle.Licoes();
-                licoes.AdicionarLicao(new Licao(0, "as", 1, 5, 0));
-                licoes.AdicionarLicao(new Licao(1, "df", 1, 5, 0));
-                licoes.Salvar();
+                SalvarLicoes(0, "as", "df");
                 string depois = null;
                 Ui.Roteiro(
                     Ui.Em<fLicao>(f =>
