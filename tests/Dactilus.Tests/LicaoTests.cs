@@ -85,6 +85,37 @@ namespace Testes
         }
 
         [Fact]
+        public void Ultima_licao_passada_duas_vezes_fica_na_ultima()
+        {
+            Ui.Executar(() =>
+            {
+                mMain menu = Ui.Entrar();
+                SalvarLicoes(3, "as", "df");
+                string depois = null;
+                Action<fLicao> passar = f =>
+                {
+                    Ui.Clicar(f, "btnStartStop");
+                    var rtb = Ui.Campo<RichTextBox>(f, "rtbLicao");
+                    Ui.Digitar(rtb, 'd', Keys.D);
+                    Ui.Digitar(rtb, 'f', Keys.F);
+                    Ui.Digitar(rtb, '\r', Keys.Return);
+                    Ui.Digitar(rtb, 'd', Keys.D);
+                };
+                Ui.Roteiro(
+                    Ui.Em<fLicao>(f => { Ui.Clicar(f, "tsbProximaLicao"); passar(f); }),
+                    Ui.Responder(), Ui.Responder(),
+                    Ui.Em(passar),
+                    Ui.Responder(), Ui.Responder(),
+                    Ui.Em<fLicao>(f => { depois = Ui.Campo<Label>(f, "lbLicaoNum").Text; f.Close(); }));
+                Ui.Clicar(menu, "btLicoes");
+                Assert.Equal("Você esta na ultima lição.", Ui.Mensagens[2]);
+                Assert.Equal("1", depois);
+                Assert.Equal(2, Ui.Usuarios().PegarUsuario("ana").LicoesFeitas.Licoes[1].VezesAp);
+                menu.Close();
+            });
+        }
+
+        [Fact]
         public void Licao_anterior_e_posicao_dos_dedos_abrem()
         {
             Ui.Executar(() =>

@@ -346,7 +346,9 @@ namespace Dactilus.Licoes
                     u = (Controle.Usuarios)Controle.Serializacao.Deserializar(AppDomain.CurrentDomain.BaseDirectory + "\\" + u.GetType().ToString());
                     u.AtualizarUsuario(((mMain)(Owner)).UsuarioLogado);
                     u.Salvar();
-                    Numero = this._licoes.LicaoAtual.Numero + 1;
+                    if (!this._licoes.AvancarLicao())
+                        MessageBox.Show("Você esta na ultima lição.");
+                    Numero = this._licoes.LicaoAtual.Numero;
                 }
 
                
