@@ -317,15 +317,8 @@ namespace Dactilus.Licoes
                     // At the last lesson Numero stays on the current one, so the reload below
                     // repeats it.
                     if (!this._licoes.AvancarLicao())
-                    {
                         MessageBox.Show("Você esta na ultima lição.");
-                        Numero = this._licoes.LicaoAtual.Numero;
-                    }
-                    else
-                    {
-                        // AvancarLicao has already moved the current lesson on to the next one.
-                        Numero = this._licoes.LicaoAtual.Numero;
-                    }
+                    Numero = this._licoes.LicaoAtual.Numero;
                     u.Salvar();
                 }
                 catch
