@@ -59,10 +59,10 @@ namespace Controle
             {
                 try
                 {
-                    // Keys 0 through Count are checked, and the highest present key is kept.
+                    // Keys 0 up to the highest key are checked, and the highest present one is kept.
                     int contMaior = 0;
                     int cont = 0;
-                    while (cont <= this.Licoes.Count)
+                    while (cont <= this.Licoes.Keys.DefaultIfEmpty().Max())
                     {
                         // With an empty dictionary, contMaior ends at 0 and the lookup below
                         // throws KeyNotFoundException.
@@ -70,8 +70,8 @@ namespace Controle
                             contMaior = cont;
                         cont++;
                     }
-                    // With keys {0,1,2}, cont runs 0 to 3 and returns key 2. Keys above Count are
-                    // not reached: with {0,5}, key 0 is returned.
+                    // With keys {0,1,2}, cont runs 0 to 2 and returns key 2. With {0,5}, it returns
+                    // key 5.
                     return this.Licoes[contMaior];
                 }
                 catch (Exception e)

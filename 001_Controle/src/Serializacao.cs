@@ -25,14 +25,16 @@ namespace Controle
             {
                 BinaryFormatter MyFormatter = new BinaryFormatter();
                 // FileMode.Create truncates an existing file, so a failed Serialize leaves a
-                // partial file.
-                FileStream MyFileStream = new FileStream(FileName, FileMode.Create, FileAccess.Write, FileShare.None);
-                MyFormatter.Serialize(MyFileStream, obj);
+                // partial file. The using closes the file on that path too.
+                using (FileStream MyFileStream = new FileStream(FileName, FileMode.Create, FileAccess.Write, FileShare.None))
+                {
+                    MyFormatter.Serialize(MyFileStream, obj);
 
-                //Escreve qualquer caracter que ainda esta no Streem 
-                MyFileStream.Flush();
+                    //Escreve qualquer caracter que ainda esta no Streem 
+                    MyFileStream.Flush();
 
-                MyFileStream.Close();
+                    MyFileStream.Close();
+                }
                 return true;
             }
             catch (Exception e)
@@ -55,14 +57,17 @@ namespace Controle
                 // Deserialization is limited to the types the binder allows. Any other type in the
                 // stream aborts the load.
                 MyFormatter.Binder = new TiposPermitidosBinder();
-                // FileShare.None makes the open fail while another handle holds the file.
-                FileStream MyFileStream = new FileStream(FileName, FileMode.Open, FileAccess.Read, FileShare.None);
-                Object obj = MyFormatter.Deserialize(MyFileStream);
+                // FileShare.None makes the open fail while another handle holds the file. The using
+                // closes the file when Deserialize throws as well.
+                using (FileStream MyFileStream = new FileStream(FileName, FileMode.Open, FileAccess.Read, FileShare.None))
+                {
+                    Object obj = MyFormatter.Deserialize(MyFileStream);
 
-                MyFileStream.Flush();
+                    MyFileStream.Flush();
 
-                MyFileStream.Close();
-                return obj;
+                    MyFileStream.Close();
+                    return obj;
+                }
             }
             catch (Exception e)
             {

@@ -14,8 +14,7 @@ namespace Controle
         #region VARIAVEIS
 
         /// <summary>
-        /// Keyed by Cod. AdicionarUsuario assigns keys from the current Count, so keys run 0, 1,
-        /// 2... while nothing is removed.
+        /// Keyed by Cod, as AdicionarUsuario and AtualizarUsuario store each user.
         /// </summary>
         private Dictionary<int, Usuario> _usuarios = new Dictionary<int, Usuario>();
 
@@ -102,9 +101,8 @@ namespace Controle
         /// <param name="usuario">usuario a ser adicionado.</param>
         public void AdicionarUsuario(Usuario usuario)
         {
-            // The key is the count before insertion. With users 0 and 1 stored, the new key is 2.
-            // The key does not have to equal usuario.Cod.
-            _usuarios.Add(_usuarios.Count, usuario);
+            // The key is usuario.Cod, so a user removed earlier leaves no key behind for the next.
+            _usuarios.Add(usuario.Cod, usuario);
         }
 
         /// <summary>

@@ -65,6 +65,12 @@ namespace Testes
             Assert.Equal(2, lidos.Count);
             Assert.Equal("nova", lidos.PegarUsuario(1).Senha);
             Assert.Equal(20, lidos.PegarUsuario("beto").LicoesFeitas.Licoes[3].Tempo);
+
+            // A user removed before the last leaves room for the next one.
+            lidos.RemoverUsuario(0);
+            lidos.AdicionarUsuario(new Usuario(2, "caio", "wxyz", DateTime.Now));
+            Assert.Equal("caio", lidos.PegarUsuario(2).Nome);
+            Assert.Equal("beto", lidos.PegarUsuario(1).Nome);
         }
 
         [Fact]

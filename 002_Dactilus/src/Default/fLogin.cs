@@ -143,7 +143,7 @@ namespace Dactilus.Default
                 MessageBox.Show("A senha deve ter no minimo 4 caracteres", "");
             else
             {
-                // AdicionarUsuario keys the user by the count, the same number as its Cod.
+                // The new user's Cod is the count, and AdicionarUsuario keys the user by its Cod.
                 Controle.Usuario usuario = new Controle.Usuario(_usuarios.Count, nome, tbSenha.Text, DateTime.Now);
                 _usuarios.AdicionarUsuario(usuario);
                 _usuarios.Salvar();
