@@ -35,8 +35,11 @@ namespace Testes
                 Ui.Roteiro(
                     Ui.Em<fLicao>(f =>
                     {
-                        Ui.Clicar(f, "btnStartStop");
                         var rtb = Ui.Campo<RichTextBox>(f, "rtbLicao");
+                        // Keys before "Começar!" neither count nor move the lesson on.
+                        Ui.Digitar(rtb, 'a', Keys.A);
+                        Ui.Digitar(rtb, 'x', Keys.X);
+                        Ui.Clicar(f, "btnStartStop");
                         foreach (char c in "asdf") Ui.Digitar(rtb, c, (Keys)char.ToUpper(c));
                         Ui.Digitar(rtb, '\r', Keys.Return);
                         // The key after a full copy ends the lesson.
@@ -61,14 +64,22 @@ namespace Testes
             {
                 mMain menu = Ui.Entrar();
                 SalvarLicoes(0, "as", "df");
+                // No time at all for lesson 1, so the run goes over both limits.
+                Controle.Licoes licoes = Lidas();
+                licoes.Licao[1].TempoLimite = 0;
+                licoes.Salvar();
                 string depois = null;
                 Ui.Roteiro(
                     Ui.Em<fLicao>(f =>
                     {
                         Ui.Clicar(f, "tsbProximaLicao");
                         Ui.Clicar(f, "btnStartStop");
+                        Ui.Digitar(Ui.Campo<RichTextBox>(f, "rtbLicao"), 'x', Keys.X);
+                    }),
+                    () => Ui.Campo<Label>(Ui.Aberto<fLicao>(), "lbTempoValor").Text != "00:00",
+                    Ui.Em<fLicao>(f =>
+                    {
                         var rtb = Ui.Campo<RichTextBox>(f, "rtbLicao");
-                        Ui.Digitar(rtb, 'x', Keys.X);
                         Ui.Digitar(rtb, 'd', Keys.D);
                         Ui.Digitar(rtb, 'f', Keys.F);
                         Ui.Digitar(rtb, '\r', Keys.Return);
@@ -78,8 +89,11 @@ namespace Testes
                     Ui.Em<fLicao>(f => { depois = Ui.Campo<Label>(f, "lbLicaoNum").Text; f.Close(); }));
                 Ui.Clicar(menu, "btLicoes");
                 Assert.Contains("Você teve muitos erros, 1 no total", Ui.Mensagens[0]);
+                Assert.Contains("Você ultrapassou o tempo limite", Ui.Mensagens[0]);
                 Assert.Equal("1", depois);
-                Assert.Equal(0, Ui.Usuarios().PegarUsuario("ana").LicoesFeitas.Licoes[1].VezesAp);
+                LicaoCompleta gravada = Ui.Usuarios().PegarUsuario("ana").LicoesFeitas.Licoes[1];
+                Assert.Equal(0, gravada.VezesAp);
+                Assert.Equal(1, gravada.NumeroVezes);
                 menu.Close();
             });
         }
@@ -161,22 +175,36 @@ namespace Testes
                         salva = Lidas().Licao[118].Matriz;
                         matriz.Text = "acento ´ solto";
                         Ui.Clicar(f, "tsbSalvar");
+                        Ui.Campo<MaskedTextBox>(f, "mtbLimiteErros").Text = "";
+                        Ui.Clicar(f, "tsbDel");
                         Ui.Evento(grade, "OnCellContentClick", new DataGridViewCellEventArgs(0, 5));
                         matriz.Text = "mudada";
+                        Ui.Clicar(f, "tsbSalvar");
+                        // Two more lessons after 118, so deleting it moves both down.
+                        Ui.Clicar(f, "tsbNovaLicao");
+                        Ui.Clicar(f, "tsbNovaLicao");
+                        matriz.Text = "última";
                         Ui.Clicar(f, "tsbSalvar");
                         Ui.Evento(grade, "OnCellContentClick", new DataGridViewCellEventArgs(0, 118));
                         Ui.Clicar(f, "tsbSalvar");
                         Ui.Clicar(f, "tsbDel");
                     }),
-                    Ui.Responder(), Ui.Responder(), Fechar<fCadastroDeLicoes>());
+                    Ui.Responder(), Ui.Responder(), Ui.Responder(), Fechar<fCadastroDeLicoes>());
                 Ui.Clicar(menu, "btCadastroLicoes");
                 Assert.Equal("118", codigo);
                 Assert.Equal("nova lição", salva);
                 Assert.StartsWith("Não é possível cadastrar lições com acentos soltos.", Ui.Mensagens[0]);
-                Assert.Equal("Não é possível alterar lições pré-cadastradas", Ui.Mensagens[1]);
+                Assert.Equal("Preencha todos os campos numéricos.", Ui.Mensagens[1]);
+                Assert.Equal("Não é possível alterar lições pré-cadastradas", Ui.Mensagens[2]);
                 Controle.Licoes lidas = Lidas();
                 Assert.Equal(original, lidas.Licao[5].Matriz);
-                Assert.Equal(118, lidas.Licao.Count);
+                Assert.Equal(120, lidas.Licao.Count);
+                Assert.Equal(new[] { "", "última" }, new[] { lidas.Licao[118].Matriz, lidas.Licao[119].Matriz });
+
+                // A lessons file that can't be read is never overwritten.
+                File.WriteAllText(Path.Combine(Ui.Pasta, "Controle.Licoes"), "estragado");
+                Assert.ThrowsAny<Exception>(() => Ui.Clicar(menu, "btCadastroLicoes"));
+                Assert.Equal("estragado", File.ReadAllText(Path.Combine(Ui.Pasta, "Controle.Licoes")));
                 menu.Close();
             });
         }

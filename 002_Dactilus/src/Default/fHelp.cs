@@ -114,6 +114,7 @@ namespace Dactilus.Default
                     break;
                 }
             }
+            reader.Close();
             if (tbAjuda.Text == "")
             {
                 tbAjuda.Text = "Nenhum tópico de ajuda encontrado";

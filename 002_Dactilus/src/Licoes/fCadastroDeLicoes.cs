@@ -23,8 +23,8 @@ namespace Dactilus.Licoes
         private void fCadastroDeLicoes_Load(object sender, EventArgs e)
         {
             CarregarLicoes();
-            // With no lessons loaded (no file, or an unreadable one), a blank lesson is created so
-            // the fields have something to show.
+            // With no lessons loaded (no file yet), a blank lesson is created so the fields have
+            // something to show.
             if (_licoes.Licao.Count == 0)
             {
                 NovaLicao();
@@ -44,13 +44,13 @@ namespace Dactilus.Licoes
             dgvLicoes.Rows.Clear();
             try
             {
-                // The file name is the base directory plus the full type name of _licoes. Any
-                // failure to read it is swallowed and the current collection is kept. Either way
-                // _licoes may become a new object, so the current-lesson position must be set
-                // again after every call.
+                // The file name is the base directory plus the full type name of _licoes. A missing
+                // file is passed over and the current collection is kept; a file that can't be read
+                // is an error, so it is never overwritten. Either way _licoes may become a new
+                // object, so the current-lesson position must be set again after every call.
                 this._licoes = (Controle.Licoes)Serializacao.Deserializar(AppDomain.CurrentDomain.BaseDirectory + "\\" + this._licoes.GetType().ToString());
             }
-            catch { }
+            catch (System.IO.FileNotFoundException) { }
             int j = 0;
             string[] licao = new string[6];
             for (; j < this._licoes.Licao.Count; j++)
@@ -81,6 +81,7 @@ namespace Dactilus.Licoes
         }
         private void tsbSalvar_Click(object sender, EventArgs e)
         {
+            if (!CamposPreenchidos()) return;
             // This is reset on every save so an earlier rejection does not block a corrected text.
             boolLicaoPossivel = true;
             char c;
@@ -103,8 +104,8 @@ namespace Dactilus.Licoes
                 if (_licoes.LicaoAtual.Numero > 117)
                 {
                     _licoes.LicaoAtual.Matriz = this.tbMatriz.Text;
-                    // The masks allow at most two digits, so values stay within 0 to 99. An empty
-                    // field makes Convert.ToInt16 throw FormatException.
+                    // The masks allow at most two digits, so values stay within 0 to 99. Empty
+                    // fields were refused above.
                     _licoes.LicaoAtual.Repeticoes = (int)Convert.ToInt16(this.mtbNumRepeticoes.Text);
                     _licoes.LicaoAtual.TempoLimite = (int)Convert.ToInt16(this.mtbTempoLimite.Text);
                     _licoes.LicaoAtual.ErrosLimite = (int)Convert.ToInt16(this.mtbLimiteErros.Text);
@@ -159,8 +160,20 @@ namespace Dactilus.Licoes
         }
         #endregion
 
+        /// <summary>
+        /// Convert.ToInt16 refuses an empty field, so save and delete first ask for every number.
+        /// </summary>
+        private bool CamposPreenchidos()
+        {
+            if (mtbNumRepeticoes.Text.Trim() != "" && mtbTempoLimite.Text.Trim() != "" && mtbLimiteErros.Text.Trim() != "")
+                return true;
+            MessageBox.Show("Preencha todos os campos numéricos.");
+            return false;
+        }
+
         private void tsbDel_Click(object sender, EventArgs e)
         {
+            if (!CamposPreenchidos()) return;
             string[] _novaLicao = new string[10];
             string[] _novaTabela = new string[6];
             int i = 0;
@@ -179,9 +192,9 @@ namespace Dactilus.Licoes
                     for (; i < this._licoes.Licao.Count; i++)
                     {
 
-                        // Each step puts a copy of lesson i+1, renumbered to i, under key i and
-                        // passes RemoverLicao a lesson numbered i+1. Later lessons thus move down
-                        // one code.
+                        // Each step puts a copy of lesson i+1, renumbered to i, under key i. Only
+                        // the last step passes RemoverLicao a lesson numbered i+1, so each step
+                        // finds key i+1 and the later lessons all move down one code.
                         if (_licoes.Licao.ContainsKey(i + 1) && _licoes.Licao.ContainsKey(i - 1))
                         {
                             _novaLicao[0] = this._licoes.Licao[i + 1].Numero.ToString();
@@ -202,7 +215,7 @@ namespace Dactilus.Licoes
 
                             novaLicao.Numero = i;
                             _licoes.Licao.Remove(i);
-                            _licoes.RemoverLicao(licao2);
+                            if (!_licoes.Licao.ContainsKey(i + 2)) _licoes.RemoverLicao(licao2);
                             _licoes.Licao.Add(i, novaLicao);
                             _licoes.SetarLicaoAtual = licaoSalva;
                             _licoes.Salvar();

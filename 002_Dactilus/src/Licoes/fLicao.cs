@@ -152,8 +152,12 @@ namespace Dactilus.Licoes
                 this.rtbLicao.ReadOnly = true;
             }
 
-            // Placed before the early return below, so the on-screen keyboard sees every key.
+            // Placed before the early returns below, so the on-screen keyboard sees every key.
             tTeclado.OnKey(e.KeyCode, Teclado.Direction.Down);
+
+            // Before "Começar!" and while paused, keys neither count nor move the lesson on.
+            if (btnStartStop.Text != "Pausar")
+                return;
 
             // Backspace counts as an error. ReadOnly is set in KeyDown so the deletion is not
             // applied.
@@ -278,26 +282,30 @@ namespace Dactilus.Licoes
                 licaoPassada = false;
                 licaoResultado += "Você ultrapassou o tempo limite, " + this.lbTempoValor.Text + " no total";
               
-                try
+                // Over both limits, the errors block above has already recorded this attempt.
+                if (totalErros <= this._licoes.LicaoAtual.ErrosLimite)
                 {
-                    Controle.Usuarios u = new Controle.Usuarios();
-                    Controle.LicaoCompleta lc = new Controle.LicaoCompleta(this._licoes.LicaoAtual.Numero, totalTempo, totalErros);
-                    ((mMain)(Owner)).UsuarioLogado.LicoesFeitas.AdicionarLicao(lc);
-                    u = (Controle.Usuarios)Controle.Serializacao.Deserializar(AppDomain.CurrentDomain.BaseDirectory + "\\" + u.GetType().ToString());
-                    u.AtualizarUsuario(((mMain)(Owner)).UsuarioLogado);
-                    u.Salvar();
-                }
-                catch
-                {
-                    ((mMain)(Owner)).UsuarioLogado.LicoesFeitas.Licoes[this._licoes.LicaoAtual.Numero].IncNumeroVezes();
-                    if (totalErros < ((mMain)(Owner)).UsuarioLogado.LicoesFeitas.Licoes[this._licoes.LicaoAtual.Numero].Erros)
+                    try
                     {
-                        ((mMain)(Owner)).UsuarioLogado.LicoesFeitas.Licoes[this._licoes.LicaoAtual.Numero].Erros = totalErros;
+                        Controle.Usuarios u = new Controle.Usuarios();
+                        Controle.LicaoCompleta lc = new Controle.LicaoCompleta(this._licoes.LicaoAtual.Numero, totalTempo, totalErros);
+                        ((mMain)(Owner)).UsuarioLogado.LicoesFeitas.AdicionarLicao(lc);
+                        u = (Controle.Usuarios)Controle.Serializacao.Deserializar(AppDomain.CurrentDomain.BaseDirectory + "\\" + u.GetType().ToString());
+                        u.AtualizarUsuario(((mMain)(Owner)).UsuarioLogado);
+                        u.Salvar();
                     }
-                    Controle.Usuarios u = new Controle.Usuarios();
-                    u = (Controle.Usuarios)Controle.Serializacao.Deserializar(AppDomain.CurrentDomain.BaseDirectory + "\\" + u.GetType().ToString());
-                    u.AtualizarUsuario(((mMain)(Owner)).UsuarioLogado);
-                    u.Salvar();
+                    catch
+                    {
+                        ((mMain)(Owner)).UsuarioLogado.LicoesFeitas.Licoes[this._licoes.LicaoAtual.Numero].IncNumeroVezes();
+                        if (totalErros < ((mMain)(Owner)).UsuarioLogado.LicoesFeitas.Licoes[this._licoes.LicaoAtual.Numero].Erros)
+                        {
+                            ((mMain)(Owner)).UsuarioLogado.LicoesFeitas.Licoes[this._licoes.LicaoAtual.Numero].Erros = totalErros;
+                        }
+                        Controle.Usuarios u = new Controle.Usuarios();
+                        u = (Controle.Usuarios)Controle.Serializacao.Deserializar(AppDomain.CurrentDomain.BaseDirectory + "\\" + u.GetType().ToString());
+                        u.AtualizarUsuario(((mMain)(Owner)).UsuarioLogado);
+                        u.Salvar();
+                    }
                 }
 
             }
@@ -502,10 +510,15 @@ namespace Dactilus.Licoes
             
             chCharPressed = e.KeyChar;
 
+            // As in KeyDown, keys count only while the lesson runs.
+            if (btnStartStop.Text != "Pausar")
+                return;
+
             // The length check runs before this key reaches the box, so the lesson ends on the
-            // keypress after a full copy. An empty matrix ends it at once. Codes 3 and 22 are the
-            // control characters of Ctrl+C and Ctrl+V, which never count as a match.
-            if (rtbLicao.Text.Length == rtbMatriz.Text.Length || rtbMatriz.Text == string.Empty)
+            // keypress after a full copy. An empty matrix ends it at once, and so does the Enter
+            // that KeyDown took past the final line break. Codes 3 and 22 are the control
+            // characters of Ctrl+C and Ctrl+V, which never count as a match.
+            if (rtbLicao.Text.Length == rtbMatriz.Text.Length || rtbMatriz.Text == string.Empty || intClassCont >= rtbMatriz.Text.Length)
             {
                 conclusaoDeLicao();
             }

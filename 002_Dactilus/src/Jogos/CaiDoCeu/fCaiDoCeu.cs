@@ -17,6 +17,10 @@ namespace Dactilus.Jogos.CaiDoCeu
         private string _chars = "ABCDEFGHIJKLMNOPQRSTUVXZWKY1234567890";
         private List<Label> _labels = new List<Label>();
         private Controle.Jogos.Jogos _jogos = new Controle.Jogos.Jogos();
+        /// <summary>
+        /// One generator for every leaf, so two leaves made in the same millisecond still differ.
+        /// </summary>
+        private Random _aleatorio = new Random();
 
         #endregion
 
@@ -69,7 +73,7 @@ namespace Dactilus.Jogos.CaiDoCeu
         private void CarregarEstatisticas()
         {
             int cont = 0;
-            string[] Temp = new string[2];
+            object[] Temp = new object[2];
             Usuarios usuario = new Usuarios();
             // Replaces the in-memory games with the saved list. Load and NovoJogo swallow any
             // failure here; GravarEstatisticas does not.
@@ -84,8 +88,8 @@ namespace Dactilus.Jogos.CaiDoCeu
                 {
                     // Pega o nome do usuario
                     Temp[0] = usuario.PegarUsuario(_jogos.Jogo[cont].numUsuario).Nome;
-                    // Pega os pontos
-                    Temp[1] = _jogos.Jogo[cont].pontos.ToString();
+                    // Pega os pontos. The cell holds the number, so the ranking sorts by value.
+                    Temp[1] = _jogos.Jogo[cont].pontos;
                     dgvEstatisticas.Rows.Add(Temp);
                 }
             }
@@ -181,12 +185,10 @@ namespace Dactilus.Jogos.CaiDoCeu
             NovoLabel.AutoSize = false;
             NovoLabel.BackColor = Color.Transparent;
             NovoLabel.Name = Convert.ToString(DateTime.Now.Millisecond + DateTime.Now.Second);
-            Random Aleatorio = new Random(DateTime.Now.Millisecond);
-            NovoLabel.Text = _chars[Aleatorio.Next(_chars.Length - 1)].ToString();
-            Aleatorio = new Random(DateTime.Now.Millisecond);
+            NovoLabel.Text = _chars[_aleatorio.Next(_chars.Length)].ToString();
             // X lies in [0, Width - 50). The 43-pixel leaf therefore stays inside the panel: on a
             // 499-pixel panel, X is at most 448.
-            NovoLabel.Location = new Point(Aleatorio.Next(pCaiDoCeu.Width - 50), 0);
+            NovoLabel.Location = new Point(_aleatorio.Next(pCaiDoCeu.Width - 50), 0);
             _labels.Add(NovoLabel);
             pCaiDoCeu.Controls.Add(_labels[_labels.Count - 1]);
             lbLetrasNaTela.Text = _labels.Count.ToString();
@@ -206,8 +208,10 @@ namespace Dactilus.Jogos.CaiDoCeu
                     _labels[label].Dispose();
                     _labels[label] = null;
                     _labels.RemoveAt(label);
-                    UsuarioErrou();
+                    // The new leaf comes first: a fifth miss ends this game, and a new game makes
+                    // its own leaf.
                     NovoLabel();
+                    UsuarioErrou();
                 }
                 else
                 {

@@ -14,7 +14,7 @@ namespace WinApp.Update
             if (unconditional)
                 args.Append("/u");
 
-            System.Diagnostics.Process.Start(AppDomain.CurrentDomain.BaseDirectory + @"UpdateClient.exe", args.ToString());
+            using (System.Diagnostics.Process.Start(AppDomain.CurrentDomain.BaseDirectory + @"UpdateClient.exe", args.ToString())) { }
         }
 
         /// <summary>
