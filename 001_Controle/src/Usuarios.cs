@@ -101,7 +101,7 @@ namespace Controle
         /// <param name="usuario">usuario a ser adicionado.</param>
         public void AdicionarUsuario(Usuario usuario)
         {
-            // The key is usuario.Cod, so a user removed earlier leaves no key behind for the next.
+            // The key is usuario.Cod, so an add after a removal takes no key still in use.
             _usuarios.Add(usuario.Cod, usuario);
         }
 
