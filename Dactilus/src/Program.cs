@@ -18,7 +18,7 @@ namespace Dactilus
             // Short-circuits: without a config file ProcessUpdate is never called and start-up
             // continues.
             return (UpdateConfiguration.Instance.ConfigFileExist() &&
-                    manager.ProcessUpdate("bridevan.dactilus", UpdateConfiguration.Instance.InfoKey));
+                    manager.ProcessUpdate(UpdateConstants.APPLICATION_NAMESPACE, UpdateConfiguration.Instance.InfoKey));
         }
 
         /// <summary>
