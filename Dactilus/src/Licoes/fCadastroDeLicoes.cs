@@ -33,11 +33,11 @@ namespace Dactilus.Licoes
         }
         private void CarregarLicaoAtual()
         {
-            mtbCodigoLicao.Text = Convert.ToInt32(_licoes.LicaoAtual.Numero).ToString();
+            mtbCodigoLicao.Text = _licoes.LicaoAtual.Numero.ToString();
             tbMatriz.Text = _licoes.LicaoAtual.Matriz;
-            mtbNumRepeticoes.Text = Convert.ToInt32(_licoes.LicaoAtual.Repeticoes).ToString();
-            mtbTempoLimite.Text = Convert.ToInt32(_licoes.LicaoAtual.TempoLimite).ToString();
-            mtbLimiteErros.Text = Convert.ToInt32(_licoes.LicaoAtual.ErrosLimite).ToString();
+            mtbNumRepeticoes.Text = _licoes.LicaoAtual.Repeticoes.ToString();
+            mtbTempoLimite.Text = _licoes.LicaoAtual.TempoLimite.ToString();
+            mtbLimiteErros.Text = _licoes.LicaoAtual.ErrosLimite.ToString();
         }
         private void CarregarLicoes()
         {
@@ -106,15 +106,14 @@ namespace Dactilus.Licoes
                     _licoes.LicaoAtual.Matriz = this.tbMatriz.Text;
                     // The masks allow at most two digits, so values stay within 0 to 99. Empty
                     // fields were refused above.
-                    _licoes.LicaoAtual.Repeticoes = (int)Convert.ToInt16(this.mtbNumRepeticoes.Text);
-                    _licoes.LicaoAtual.TempoLimite = (int)Convert.ToInt16(this.mtbTempoLimite.Text);
-                    _licoes.LicaoAtual.ErrosLimite = (int)Convert.ToInt16(this.mtbLimiteErros.Text);
-                    Licao novaLicao = new Controle.Licao((int)Convert.ToInt16(this.mtbCodigoLicao.Text), this.tbMatriz.Text, (int)Convert.ToInt16(this.mtbNumRepeticoes.Text), (int)Convert.ToInt16(this.mtbTempoLimite.Text), (int)Convert.ToInt16(this.mtbLimiteErros.Text));
+                    _licoes.LicaoAtual.Repeticoes = Convert.ToInt16(this.mtbNumRepeticoes.Text);
+                    _licoes.LicaoAtual.TempoLimite = Convert.ToInt16(this.mtbTempoLimite.Text);
+                    _licoes.LicaoAtual.ErrosLimite = Convert.ToInt16(this.mtbLimiteErros.Text);
                     _licoes.Salvar();
                      CarregarLicoes();
                      // CarregarLicoes has just replaced _licoes, so the lesson being edited is
                      // selected again by its code.
-                     _licoes.SetarLicaoAtual = (int)Convert.ToInt16(this.mtbCodigoLicao.Text);
+                     _licoes.SetarLicaoAtual = Convert.ToInt16(this.mtbCodigoLicao.Text);
                  }
                  else MessageBox.Show("Não é possível alterar lições pré-cadastradas");
             }
@@ -174,11 +173,10 @@ namespace Dactilus.Licoes
         private void tsbDel_Click(object sender, EventArgs e)
         {
             if (!CamposPreenchidos()) return;
-            string[] _novaLicao = new string[10];
             string[] _novaTabela = new string[6];
             int i = 0;
             int licaoSalva = Convert.ToInt16(this.mtbCodigoLicao.Text);
-            Licao vLicao = new Licao((int)Convert.ToInt16(this.mtbCodigoLicao.Text), this.tbMatriz.Text, (int)Convert.ToInt16(this.mtbNumRepeticoes.Text), (int)Convert.ToInt16(this.mtbTempoLimite.Text), (int)Convert.ToInt16(this.mtbLimiteErros.Text));
+            Licao vLicao = new Licao(Convert.ToInt16(this.mtbCodigoLicao.Text), this.tbMatriz.Text, Convert.ToInt16(this.mtbNumRepeticoes.Text), Convert.ToInt16(this.mtbTempoLimite.Text), Convert.ToInt16(this.mtbLimiteErros.Text));
             if (Convert.ToInt16(this.mtbCodigoLicao.Text) > 117)
             {
                 // This path runs only when the lesson has neighbours on both sides, i.e. it sits
@@ -197,21 +195,9 @@ namespace Dactilus.Licoes
                         // finds key i+1 and the later lessons all move down one code.
                         if (_licoes.Licao.ContainsKey(i + 1) && _licoes.Licao.ContainsKey(i - 1))
                         {
-                            _novaLicao[0] = this._licoes.Licao[i + 1].Numero.ToString();
-                            _novaLicao[1] = this._licoes.Licao[i + 1].Matriz;
-                            _novaLicao[2] = this._licoes.Licao[i + 1].Repeticoes.ToString();
-                            _novaLicao[3] = this._licoes.Licao[i + 1].ErrosLimite.ToString();
-                            _novaLicao[4] = this._licoes.Licao[i + 1].TempoLimite.ToString();
-
-                            _novaLicao[5] = this._licoes.Licao[i].Numero.ToString();
-                            _novaLicao[6] = this._licoes.Licao[i].Matriz;
-                            _novaLicao[7] = this._licoes.Licao[i].Repeticoes.ToString();
-                            _novaLicao[8] = this._licoes.Licao[i].ErrosLimite.ToString();
-                            _novaLicao[9] = this._licoes.Licao[i].TempoLimite.ToString();
-
                             //Conversão entre posição
-                            Controle.Licao novaLicao = new Controle.Licao((int)Convert.ToInt16(this._licoes.Licao[i + 1].Numero), Convert.ToString(this._licoes.Licao[i + 1].Matriz), (int)Convert.ToInt16(this._licoes.Licao[i + 1].Repeticoes), (int)Convert.ToInt16(this._licoes.Licao[i + 1].TempoLimite), (int)Convert.ToInt16(this._licoes.Licao[i + 1].ErrosLimite));
-                            Controle.Licao licao2 = new Controle.Licao((int)Convert.ToInt16(this._licoes.Licao[i + 1].Numero), Convert.ToString(this._licoes.Licao[i].Matriz), (int)Convert.ToInt16(this._licoes.Licao[i].Repeticoes), (int)Convert.ToInt16(this._licoes.Licao[i].TempoLimite), (int)Convert.ToInt16(this._licoes.Licao[i].ErrosLimite));
+                            Controle.Licao novaLicao = new Controle.Licao(this._licoes.Licao[i + 1].Numero, this._licoes.Licao[i + 1].Matriz, this._licoes.Licao[i + 1].Repeticoes, this._licoes.Licao[i + 1].TempoLimite, this._licoes.Licao[i + 1].ErrosLimite);
+                            Controle.Licao licao2 = new Controle.Licao(this._licoes.Licao[i + 1].Numero, this._licoes.Licao[i].Matriz, this._licoes.Licao[i].Repeticoes, this._licoes.Licao[i].TempoLimite, this._licoes.Licao[i].ErrosLimite);
 
                             novaLicao.Numero = i;
                             _licoes.Licao.Remove(i);
@@ -237,7 +223,7 @@ namespace Dactilus.Licoes
                 }
                 else
                 {
-                    _licoes.RemoverLicao(new Licao((int)Convert.ToInt16(this.mtbCodigoLicao.Text), this.tbMatriz.Text, (int)Convert.ToInt16(this.mtbNumRepeticoes.Text), (int)Convert.ToInt16(this.mtbTempoLimite.Text), (int)Convert.ToInt16(this.mtbLimiteErros.Text)));
+                    _licoes.RemoverLicao(new Licao(Convert.ToInt16(this.mtbCodigoLicao.Text), this.tbMatriz.Text, Convert.ToInt16(this.mtbNumRepeticoes.Text), Convert.ToInt16(this.mtbTempoLimite.Text), Convert.ToInt16(this.mtbLimiteErros.Text)));
                     _licoes.Salvar();
                     CarregarLicoes();
                     // After deleting a lesson without both neighbours, the previous code becomes
