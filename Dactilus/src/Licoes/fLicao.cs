@@ -19,8 +19,6 @@ namespace Dactilus.Licoes
         /// Key-down count since the lesson was last loaded, used for keys per minute.
         /// </summary>
         private int intCountTPM ;
-        private string strMinTPM = string.Empty;
-        private string strSegTPM = string.Empty;
         private double dblMinTPM;
         private double dblSegTPM;
         private bool boolPrimeira = true;
@@ -43,7 +41,6 @@ namespace Dactilus.Licoes
         private void carregarLicao()
         {
             this.dblTPM = 0;
-            int intLicaoNum = this.Numero;
 
             // Selects the lesson from Numero. Restart and the previous and next buttons skip this
             // and keep the current one.
@@ -174,7 +171,7 @@ namespace Dactilus.Licoes
             // RichTextBox reports its line breaks as '\n', so the '\r' appended after each
             // repetition is matched here as "\n". At a line break only Enter moves the cursor on,
             // and it returns before the other line-break branch below.
-            if (Convert.ToString(rtbMatriz.Text[intClassCont]) == "\n" && e.KeyCode == Keys.Return)
+            if (rtbMatriz.Text[intClassCont] == '\n' && e.KeyCode == Keys.Return)
             {
                 rtbLicao.Select(rtbLicao.Text.Length, 0);
 
@@ -196,7 +193,7 @@ namespace Dactilus.Licoes
                 return;
             }
 
-            if (Convert.ToString(rtbMatriz.Text[intClassCont]) == "\n" && e.KeyCode != Keys.Return)
+            if (rtbMatriz.Text[intClassCont] == '\n' && e.KeyCode != Keys.Return)
             {
                 rtbLicao.ReadOnly = true;
 
@@ -252,12 +249,11 @@ namespace Dactilus.Licoes
                 try
                 {
                     
-                    Controle.Usuarios u = new Controle.Usuarios();
                     Controle.LicaoCompleta lc = new Controle.LicaoCompleta(this._licoes.LicaoAtual.Numero, totalTempo, totalErros);
                     ((mMain)(Owner)).UsuarioLogado.LicoesFeitas.AdicionarLicao(lc);
                     // Reloads all users from the file named by the type's full name beside the
                     // executable, merges the logged-in user, then writes it back.
-                    u = (Controle.Usuarios)Controle.Serializacao.Deserializar(AppDomain.CurrentDomain.BaseDirectory + "\\" + u.GetType().ToString());
+                    Controle.Usuarios u = (Controle.Usuarios)Controle.Serializacao.Deserializar(AppDomain.CurrentDomain.BaseDirectory + "\\" + typeof(Controle.Usuarios).ToString());
                     u.AtualizarUsuario(((mMain)(Owner)).UsuarioLogado);
                     u.Salvar();
                 }
@@ -268,8 +264,7 @@ namespace Dactilus.Licoes
                     {
                         ((mMain)(Owner)).UsuarioLogado.LicoesFeitas.Licoes[this._licoes.LicaoAtual.Numero].Erros = totalErros;
                     }
-                    Controle.Usuarios u = new Controle.Usuarios();
-                    u = (Controle.Usuarios)Controle.Serializacao.Deserializar(AppDomain.CurrentDomain.BaseDirectory + "\\" + u.GetType().ToString());
+                    Controle.Usuarios u = (Controle.Usuarios)Controle.Serializacao.Deserializar(AppDomain.CurrentDomain.BaseDirectory + "\\" + typeof(Controle.Usuarios).ToString());
                     u.AtualizarUsuario(((mMain)(Owner)).UsuarioLogado);
                     u.Salvar();
                     
@@ -287,10 +282,9 @@ namespace Dactilus.Licoes
                 {
                     try
                     {
-                        Controle.Usuarios u = new Controle.Usuarios();
                         Controle.LicaoCompleta lc = new Controle.LicaoCompleta(this._licoes.LicaoAtual.Numero, totalTempo, totalErros);
                         ((mMain)(Owner)).UsuarioLogado.LicoesFeitas.AdicionarLicao(lc);
-                        u = (Controle.Usuarios)Controle.Serializacao.Deserializar(AppDomain.CurrentDomain.BaseDirectory + "\\" + u.GetType().ToString());
+                        Controle.Usuarios u = (Controle.Usuarios)Controle.Serializacao.Deserializar(AppDomain.CurrentDomain.BaseDirectory + "\\" + typeof(Controle.Usuarios).ToString());
                         u.AtualizarUsuario(((mMain)(Owner)).UsuarioLogado);
                         u.Salvar();
                     }
@@ -301,8 +295,7 @@ namespace Dactilus.Licoes
                         {
                             ((mMain)(Owner)).UsuarioLogado.LicoesFeitas.Licoes[this._licoes.LicaoAtual.Numero].Erros = totalErros;
                         }
-                        Controle.Usuarios u = new Controle.Usuarios();
-                        u = (Controle.Usuarios)Controle.Serializacao.Deserializar(AppDomain.CurrentDomain.BaseDirectory + "\\" + u.GetType().ToString());
+                        Controle.Usuarios u = (Controle.Usuarios)Controle.Serializacao.Deserializar(AppDomain.CurrentDomain.BaseDirectory + "\\" + typeof(Controle.Usuarios).ToString());
                         u.AtualizarUsuario(((mMain)(Owner)).UsuarioLogado);
                         u.Salvar();
                     }
@@ -316,11 +309,10 @@ namespace Dactilus.Licoes
                 
                 try
                 {
-                    Controle.Usuarios u = new Controle.Usuarios();
                     // Only the pass path gives the fourth argument.
                     Controle.LicaoCompleta lc = new Controle.LicaoCompleta(this._licoes.LicaoAtual.Numero, totalTempo, totalErros, 1);
                     ((mMain)(Owner)).UsuarioLogado.LicoesFeitas.AdicionarLicao(lc);
-                    u = (Controle.Usuarios)Controle.Serializacao.Deserializar(AppDomain.CurrentDomain.BaseDirectory + "\\" + u.GetType().ToString());
+                    Controle.Usuarios u = (Controle.Usuarios)Controle.Serializacao.Deserializar(AppDomain.CurrentDomain.BaseDirectory + "\\" + typeof(Controle.Usuarios).ToString());
                     u.AtualizarUsuario(((mMain)(Owner)).UsuarioLogado);
                     // At the last lesson Numero stays on the current one, so the reload below
                     // repeats it.
@@ -343,8 +335,7 @@ namespace Dactilus.Licoes
                         ((mMain)(Owner)).UsuarioLogado.LicoesFeitas.Licoes[this._licoes.LicaoAtual.Numero].Erros = totalErros;
                     }
                     
-                    Controle.Usuarios u = new Controle.Usuarios();
-                    u = (Controle.Usuarios)Controle.Serializacao.Deserializar(AppDomain.CurrentDomain.BaseDirectory + "\\" + u.GetType().ToString());
+                    Controle.Usuarios u = (Controle.Usuarios)Controle.Serializacao.Deserializar(AppDomain.CurrentDomain.BaseDirectory + "\\" + typeof(Controle.Usuarios).ToString());
                     u.AtualizarUsuario(((mMain)(Owner)).UsuarioLogado);
                     u.Salvar();
                     if (!this._licoes.AvancarLicao())
@@ -522,12 +513,12 @@ namespace Dactilus.Licoes
             {
                 conclusaoDeLicao();
             }
-            else if ((chCharPressed.Equals(rtbMatriz.Text[intClassCont]) || Convert.ToString(rtbMatriz.Text[intClassCont]) == "\n") && (Convert.ToInt16(e.KeyChar) != 3 && Convert.ToInt16(e.KeyChar) != 22))
+            else if ((chCharPressed.Equals(rtbMatriz.Text[intClassCont]) || rtbMatriz.Text[intClassCont] == '\n') && (Convert.ToInt16(e.KeyChar) != 3 && Convert.ToInt16(e.KeyChar) != 22))
             {
 
 
                 // Line breaks are judged in KeyDown, so KeyPress leaves the counter alone here.
-                if (Convert.ToString(rtbMatriz.Text[intClassCont]) == "\n")
+                if (rtbMatriz.Text[intClassCont] == '\n')
                 { return; }
 
 
@@ -585,7 +576,7 @@ namespace Dactilus.Licoes
                 // The Enter that got past a line break also raises KeyPress with '\r', after
                 // KeyDown already moved intClassCont on. Checking the previous character skips
                 // that keypress, so it is not counted as an error.
-                if (Convert.ToString(rtbMatriz.Text[intClassCont - 1]) != "\n" && rtbLicao.Text != string.Empty)
+                if (rtbMatriz.Text[intClassCont - 1] != '\n' && rtbLicao.Text != string.Empty)
                 {
                     rtbLicao.ReadOnly = true;
 
