@@ -289,7 +289,7 @@ namespace Dactilus.Usuario
                 return;
             }
             fLicao frm = new fLicao();
-            frm.Owner = (mMain)Owner;
+            frm.Owner = Owner;
             // Column 0 holds NumeroLicao.
             frm.Numero = Convert.ToInt16(dgvEstatisticas.Rows[e.RowIndex].Cells[0].Value);
             frm.ShowDialog();

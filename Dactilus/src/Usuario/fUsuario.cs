@@ -46,10 +46,8 @@ namespace Dactilus.Usuario
                 // Ordinal, case-sensitive comparison, so "Abcd" and "abcd" do not match.
                 if (tbNovaSenha.Text.Equals(tbConfirmarNovaSenha.Text))
                 {
-                    Usuarios usuarios = new Usuarios();
-                    // The file name is the base directory plus the full type name of Usuarios; the
-                    // new instance only supplies that type.
-                    usuarios = (Usuarios)Serializacao.Deserializar(AppDomain.CurrentDomain.BaseDirectory + "\\" + usuarios.GetType());
+                    // The file name is the base directory plus the full type name of Usuarios.
+                    Usuarios usuarios = (Usuarios)Serializacao.Deserializar(AppDomain.CurrentDomain.BaseDirectory + "\\" + typeof(Usuarios));
                     ((mMain)Owner).UsuarioLogado.Senha = tbNovaSenha.Text;
                     if (usuarios.AtualizarUsuario(((mMain)Owner).UsuarioLogado))
                     {

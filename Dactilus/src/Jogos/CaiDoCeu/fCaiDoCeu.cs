@@ -73,12 +73,11 @@ namespace Dactilus.Jogos.CaiDoCeu
         private void CarregarEstatisticas()
         {
             int cont = 0;
-            object[] Temp = new object[2];
-            Usuarios usuario = new Usuarios();
+            object[] linha = new object[2];
             // Replaces the in-memory games with the saved list. Load and NovoJogo swallow any
             // failure here; GravarEstatisticas does not.
             _jogos = (Controle.Jogos.Jogos)Serializacao.Deserializar(AppDomain.CurrentDomain.BaseDirectory + "\\" + _jogos.GetType().ToString());
-            usuario = (Usuarios)Serializacao.Deserializar(AppDomain.CurrentDomain.BaseDirectory + "\\" + usuario.GetType().ToString());
+            Usuarios usuarios = (Usuarios)Serializacao.Deserializar(AppDomain.CurrentDomain.BaseDirectory + "\\" + typeof(Usuarios).ToString());
 
             dgvEstatisticas.Rows.Clear();
             for (; cont < _jogos.Jogo.Count; cont++)
@@ -87,10 +86,10 @@ namespace Dactilus.Jogos.CaiDoCeu
                 if (_jogos.Jogo[cont].numJogo == 1)
                 {
                     // Pega o nome do usuario
-                    Temp[0] = usuario.PegarUsuario(_jogos.Jogo[cont].numUsuario).Nome;
+                    linha[0] = usuarios.PegarUsuario(_jogos.Jogo[cont].numUsuario).Nome;
                     // Pega os pontos. The cell holds the number, so the ranking sorts by value.
-                    Temp[1] = _jogos.Jogo[cont].pontos;
-                    dgvEstatisticas.Rows.Add(Temp);
+                    linha[1] = _jogos.Jogo[cont].pontos;
+                    dgvEstatisticas.Rows.Add(linha);
                 }
             }
 
@@ -177,19 +176,19 @@ namespace Dactilus.Jogos.CaiDoCeu
                         break;
                 }
             }
-            Label NovoLabel = new Label();
-            NovoLabel.Image = Resources._folha;
-            NovoLabel.Size = new Size(43, 43);
-            NovoLabel.TextAlign = ContentAlignment.MiddleCenter;
-            NovoLabel.Font = this.lbTitulo.Font;
-            NovoLabel.AutoSize = false;
-            NovoLabel.BackColor = Color.Transparent;
-            NovoLabel.Name = Convert.ToString(DateTime.Now.Millisecond + DateTime.Now.Second);
-            NovoLabel.Text = _chars[_aleatorio.Next(_chars.Length)].ToString();
+            Label folha = new Label();
+            folha.Image = Resources._folha;
+            folha.Size = new Size(43, 43);
+            folha.TextAlign = ContentAlignment.MiddleCenter;
+            folha.Font = this.lbTitulo.Font;
+            folha.AutoSize = false;
+            folha.BackColor = Color.Transparent;
+            folha.Name = Convert.ToString(DateTime.Now.Millisecond + DateTime.Now.Second);
+            folha.Text = _chars[_aleatorio.Next(_chars.Length)].ToString();
             // X lies in [0, Width - 50). The 43-pixel leaf therefore stays inside the panel: on a
             // 499-pixel panel, X is at most 448.
-            NovoLabel.Location = new Point(_aleatorio.Next(pCaiDoCeu.Width - 50), 0);
-            _labels.Add(NovoLabel);
+            folha.Location = new Point(_aleatorio.Next(pCaiDoCeu.Width - 50), 0);
+            _labels.Add(folha);
             pCaiDoCeu.Controls.Add(_labels[_labels.Count - 1]);
             lbLetrasNaTela.Text = _labels.Count.ToString();
         }
