@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Dactilus.Properties;
 using ModuloControle = Controle;
-using ModuloDactilus = Dactilus;
 using ModuloRegistro =Dactilus.Registro.Especializacao;
 using ModuloDef = Dactilus.Default;
 
